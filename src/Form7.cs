@@ -185,7 +185,7 @@ return;
                 // The second argument opens the file in append mode, so each preview run adds
                 // another full page after whatever is already in the file since the form loaded.
                 StreamWriter sw = new StreamWriter(@"test\test.html", true);
-                sw.WriteLine("<HTML><HEAD><TITLE>TEST PAGE</TITLE></HEAD><BODY><style type=\"text/css\">\n" + pn + "\n</style><form><font class=\"mm\">Your Class Text</font></form></BODY></HTML>");
+                sw.WriteLine("<HTML><HEAD><TITLE>TEST PAGE</TITLE></HEAD><BODY><style type=\"text/css\">\n" + pn + "\n</style><form><font class=\"" + cn + "\">Your Class Text</font></form></BODY></HTML>");
                 sw.Flush();
                 sw.Close();
                 // Opens the page in whatever program is registered for .html files. The relative
@@ -236,7 +236,7 @@ return;
         // Clears the preview page left from an earlier session, because the preview handlers
         // append to this file rather than overwrite it. Deleting a file that is not there is not
         // an error, but a missing "test" folder under the working directory throws.
-        File.Delete(@"test\test.html");
+        File.Delete(@"test/test.html");
     }
 
     private void menuItem16_Click(object sender, System.EventArgs e)
@@ -340,7 +340,7 @@ return;
                 Save1.Filter = "Text File|*.html";
 
                 StreamWriter sw = new StreamWriter(@"test\test.html", true);
-                sw.WriteLine("<HTML><HEAD><TITLE>TEST PAGE</TITLE></HEAD><BODY><style type=\"text/css\">\n" + pn + "\n</style><form><font class=\"mm\">Your Class Text</font></form></BODY></HTML>");
+                sw.WriteLine("<HTML><HEAD><TITLE>TEST PAGE</TITLE></HEAD><BODY><style type=\"text/css\">\n" + pn + "\n</style><form><font class=\"" + cn + "\">Your Class Text</font></form></BODY></HTML>");
                 sw.Flush();
                 sw.Close();
                 Process.Start(@"test\test.html");
