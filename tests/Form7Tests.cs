@@ -2,6 +2,7 @@ namespace WebWiz.Tests
 {
 
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,9 +15,12 @@ public class Form7Tests : IDisposable
 {
     const string Rule = ".box{\nbackground-color:red;\nborder-color:black;\nborder-style:solid;\nborder-width: 1px;\ncolor: white;\nfont-size:8pt;\nfont-family: Arial;\nfont-weight: normal;\n}";
 
+    // Mono's MONO_IOMAP maps backslashes when a file is opened, not in File.Exists.
+    static readonly string Page = Path.Combine("test", "test.html");
+
     public Form7Tests()
     {
-        Environment.CurrentDirectory = Path.GetDirectoryName(typeof(Form7).Assembly.Location);
+        Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
     }
 
     public void Dispose()
@@ -130,6 +134,57 @@ public class Form7Tests : IDisposable
         Form7 f = Filled("text ");
         Click(f, "menuItem14");
         Assert.Contains(Application.OpenForms.Cast<Form>(), x => x is Form11);
+    }
+
+    // Mono cannot hand a file to the browser; on Windows Process.Start opens it.
+    static void Opening(Action click)
+    {
+        try
+        {
+            click();
+        }
+        catch (Win32Exception)
+        {
+        }
+    }
+
+    [Theory]
+    [InlineData("text ", "<font class=\"box\">Your Class Text</font>")]
+    [InlineData("button ", "<input type=\"button\" value=\"button \" class=\"box\">")]
+    [InlineData("textbox", "<input type=\"text\" value=\"textbox\" class=\"box\">")]
+    public void PreviewAppendsAPageWithTheRuleAndTheElement(string type, string element)
+    {
+        Form7 f = Filled(type);
+        Click(f, "menuItem16");
+        Opening(() => Get<Button>(f, "button4").PerformClick());
+        Opening(() => Click(f, "menuItem23"));
+        string page = "<style type=\"text/css\">\n" + Rule + "\n</style><form>" + element + "</form></BODY></HTML>";
+        string[] pages = File.ReadAllText(Page).Split(new[] { "<HTML>" }, StringSplitOptions.RemoveEmptyEntries);
+        Assert.Equal(2, pages.Length);
+        Assert.All(pages, p => Assert.Contains(page, p));
+    }
+
+    [Fact]
+    public void PreviewWithoutCodeShowsAMessageAndWritesNothing()
+    {
+        Form7 f = Filled("text ");
+        Assert.True(ClosesBox(() => Get<Button>(f, "button4").PerformClick()));
+        Assert.False(File.Exists(Page));
+    }
+
+    [Fact]
+    public void OpeningTheWizardDeletesTheLastPreview()
+    {
+        File.WriteAllText(Page, "old");
+        new Form7().Show();
+        Assert.False(File.Exists(Page));
+    }
+
+    [Fact]
+    public void HelpAndColorPagesShipBesideTheProgram()
+    {
+        Assert.True(File.Exists(Path.Combine("help", "css.html")));
+        Assert.True(File.Exists(Path.Combine("data", "color.html")));
     }
 }
 }
