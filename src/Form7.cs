@@ -182,9 +182,8 @@ return;
                 SaveFileDialog Save1 = new SaveFileDialog();
                 Save1.Filter = "Text File|*.html";
 
-                // The second argument opens the file in append mode, so each preview run adds
-                // another full page after whatever is already in the file since the form loaded.
-                StreamWriter sw = new StreamWriter(@"test\test.html", true);
+                // The second argument overwrites the file, so it holds only the current page.
+                StreamWriter sw = new StreamWriter(@"test\test.html", false);
                 sw.WriteLine("<HTML><HEAD><TITLE>TEST PAGE</TITLE></HEAD><BODY><style type=\"text/css\">\n" + pn + "\n</style><form><font class=\"" + cn + "\">Your Class Text</font></form></BODY></HTML>");
                 sw.Flush();
                 sw.Close();
@@ -203,7 +202,7 @@ return;
 
 
 
-                StreamWriter sw = new StreamWriter(@"test\test.html", true);
+                StreamWriter sw = new StreamWriter(@"test\test.html", false);
                 // The selected type, trailing space and all, is used as the button's caption, and
                 // the class name from textBox1 is applied to it.
                 sw.WriteLine("<HTML><HEAD><TITLE>TEST PAGE</TITLE></HEAD><BODY><style type=\"text/css\">\n" + pn + "\n</style><form><input type=\"button\" value=\"" + type + "\" class=\"" + cn + "\"></form></BODY></HTML>");
@@ -221,7 +220,7 @@ return;
 
 
 
-                StreamWriter sw = new StreamWriter(@"test\test.html", true);
+                StreamWriter sw = new StreamWriter(@"test\test.html", false);
                 sw.WriteLine("<HTML><HEAD><TITLE>TEST PAGE</TITLE></HEAD><BODY><style type=\"text/css\">\n" + pn + "\n</style><form><input type=\"text\" value=\"" + type + "\" class=\"" + cn + "\"></form></BODY></HTML>");
                 sw.Flush();
                 sw.Close();
@@ -233,9 +232,8 @@ return;
 
     private void Form7_Load(object sender, System.EventArgs e)
     {
-        // Clears the preview page left from an earlier session, because the preview handlers
-        // append to this file rather than overwrite it. Deleting a file that is not there is not
-        // an error, but a missing "test" folder under the working directory throws.
+        // Clears the preview page left from an earlier session. Deleting a file that is not
+        // there is not an error, but a missing "test" folder under the working directory throws.
         File.Delete(@"test/test.html");
     }
 
@@ -339,7 +337,7 @@ return;
                 SaveFileDialog Save1 = new SaveFileDialog();
                 Save1.Filter = "Text File|*.html";
 
-                StreamWriter sw = new StreamWriter(@"test\test.html", true);
+                StreamWriter sw = new StreamWriter(@"test\test.html", false);
                 sw.WriteLine("<HTML><HEAD><TITLE>TEST PAGE</TITLE></HEAD><BODY><style type=\"text/css\">\n" + pn + "\n</style><form><font class=\"" + cn + "\">Your Class Text</font></form></BODY></HTML>");
                 sw.Flush();
                 sw.Close();
@@ -355,7 +353,7 @@ return;
 
 
 
-                StreamWriter sw = new StreamWriter(@"test\test.html", true);
+                StreamWriter sw = new StreamWriter(@"test\test.html", false);
                 sw.WriteLine("<HTML><HEAD><TITLE>TEST PAGE</TITLE></HEAD><BODY><style type=\"text/css\">\n" + pn + "\n</style><form><input type=\"button\" value=\"" + type + "\" class=\"" + cn + "\"></form></BODY></HTML>");
                 sw.Flush();
                 sw.Close();
@@ -371,7 +369,7 @@ return;
 
 
 
-                StreamWriter sw = new StreamWriter(@"test\test.html", true);
+                StreamWriter sw = new StreamWriter(@"test\test.html", false);
                 sw.WriteLine("<HTML><HEAD><TITLE>TEST PAGE</TITLE></HEAD><BODY><style type=\"text/css\">\n" + pn + "\n</style><form><input type=\"text\" value=\"" + type + "\" class=\"" + cn + "\"></form></BODY></HTML>");
                 sw.Flush();
                 sw.Close();

@@ -152,16 +152,16 @@ public class Form7Tests : IDisposable
     [InlineData("text ", "<font class=\"box\">Your Class Text</font>")]
     [InlineData("button ", "<input type=\"button\" value=\"button \" class=\"box\">")]
     [InlineData("textbox", "<input type=\"text\" value=\"textbox\" class=\"box\">")]
-    public void PreviewAppendsAPageWithTheRuleAndTheElement(string type, string element)
+    public void PreviewWritesOnlyTheCurrentPage(string type, string element)
     {
         Form7 f = Filled(type);
         Click(f, "menuItem16");
         Opening(() => Get<Button>(f, "button4").PerformClick());
+        Get<TextBox>(f, "textBox2").Text = "blue";
+        Click(f, "menuItem16");
         Opening(() => Click(f, "menuItem23"));
-        string page = "<style type=\"text/css\">\n" + Rule + "\n</style><form>" + element + "</form></BODY></HTML>";
-        string[] pages = File.ReadAllText(Page).Split(new[] { "<HTML>" }, StringSplitOptions.RemoveEmptyEntries);
-        Assert.Equal(2, pages.Length);
-        Assert.All(pages, p => Assert.Contains(page, p));
+        string page = "<style type=\"text/css\">\n" + Rule.Replace("red", "blue") + "\n</style><form>" + element + "</form></BODY></HTML>";
+        Assert.Equal("<HTML><HEAD><TITLE>TEST PAGE</TITLE></HEAD><BODY>" + page, File.ReadAllText(Page).TrimEnd());
     }
 
     [Fact]
